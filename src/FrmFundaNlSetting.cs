@@ -1,0 +1,304 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Sunny.UI;
+
+namespace Obsalin
+{
+    public partial class FrmFundaNlSetting : UIEditForm
+    {
+        private AppSession Session;
+
+        private bool SdhInit;
+
+        private IContainer components;
+
+        private UITabControl Tab1;
+
+        private TabPage TabOptions;
+
+        private TabPage TabFilters;
+
+        private UITextBox FilterUrls;
+
+        private UILabel LblFilterUrls;
+
+        private UILabel LblSecond1;
+
+        private UITextBox IntervalListMin;
+
+        private UILabel LblIntervalList;
+
+        private UILabel uiLabel11;
+
+        private UITextBox IntervalListMax;
+
+        private UILabel uiLabel7;
+
+        private UITextBox IntervalNextPageMax;
+
+        private UILabel LblSecond2;
+
+        private UITextBox IntervalNextPageMin;
+
+        private UILabel LblIntervalNextPage;
+
+        private UILabel uiLabel1;
+
+        private UITextBox IntervalDetailMax;
+
+        private UILabel LblSecond3;
+
+        private UITextBox IntervalDetailMin;
+
+        private UILabel LblIntervalDetail;
+
+        private UISymbolButton BtnReset;
+
+        private UITextBox Password;
+
+        private UILabel LblPassword;
+
+        private UITextBox Username;
+
+        private UILabel LblUsername;
+
+        private UILabel LblLogin;
+
+        private UILabel LblInterval;
+
+        private UILabel LblOptions;
+
+        private UICheckBox IsSaveOnlyHasPhone;
+
+        private UILabel FilterPhoneInitialInfo;
+
+        private UITextBox FilterPhoneInitial;
+
+        private UILabel LblPhoneFormat;
+
+        private UILabel LblFilterPhoneInitial;
+
+        private UIComboBox PhoneFormat;
+
+        public FrmFundaNlSetting(AppSession session)
+        {
+            SdhInit = false;
+
+            base.Load += FrmFundaNlSetting_Load;
+            components = null;
+            InitializeComponent();
+            Session = session;
+            TabOptions.BackColor = BackColor;
+            TabFilters.BackColor = BackColor;
+            App.TranslateForms.Add(this);
+            TranslateForm();
+        }
+
+        private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.PhoneFormat = PhoneFormat.Text;
+            if (SdhInit)
+                SetFilterPhoneInitial();
+        }
+
+        private void FrmFundaNlSetting_Load(object sender, EventArgs e)
+        {
+            SetCfg(Session.Cfg);
+            SdhInit = true;
+            SetFilterPhoneInitial();
+        }
+
+        private void BtnReset_Click(object sender, EventArgs e)
+        {
+            var AppSetting = new AppSettings();
+            SetCfg(AppSetting);
+        }
+
+        private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            int step = default(int);
+
+            try
+            {
+                Session.Cfg.PhoneFormat = PhoneFormat.Text;
+                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
+                step = 2;
+                bool flag = IntervalListMin.Text == Module1.SERT("흏", 614651775);
+                if (flag)
+                {
+                    IntervalListMin.Text = Module1.SERT("﨨", 741603865);
+                }
+
+                flag = IntervalListMax.Text == Module1.SERT("⭭", 1044851549);
+                if (flag)
+                {
+                    IntervalListMax.Text = Module1.SERT("Ճ", 337708406);
+                }
+
+                flag = IntervalNextPageMin.Text == Module1.SERT("栕", 1330931749);
+                if (flag)
+                {
+                    IntervalNextPageMin.Text = Module1.SERT("쏝", 1229046764);
+                }
+
+                flag = IntervalNextPageMax.Text == Module1.SERT("\uE991", 692513185);
+                if (flag)
+                {
+                    IntervalNextPageMax.Text = Module1.SERT("譩", 1341688668);
+                }
+
+                flag = IntervalDetailMin.Text == Module1.SERT("\uE1A8", 848683416);
+                if (flag)
+                {
+                    IntervalDetailMin.Text = Module1.SERT("ᬆ", 1865816887);
+                }
+
+                flag = IntervalDetailMax.Text == Module1.SERT("᱐", 1488460896);
+                if (flag)
+                {
+                    IntervalDetailMax.Text = Module1.SERT("묆", 1444592435);
+                }
+
+                string leftSeperator = FilterUrls.Text;
+                string between = StringHelper.Right(leftSeperator, 1);
+                flag = between == Module1.SERT("嶄", 904224248);
+                if (flag)
+                {
+                    FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
+                }
+
+                step = 3;
+                Session.Cfg.Username = Username.Text;
+                Session.Cfg.Password = Password.Text.EncryptRSA(Module1.SERT("ᫀ᫈᫁᪢᪟", 99065039));
+                Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
+                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
+                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
+                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
+                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Cfg.FilterUrls = FilterUrls.Text;
+                Session.LastUpdate = DateTime.Now;
+            }
+            catch (Exception ex)
+            {
+                App.Debug(string.Format(Module1.SERT("ᫀ᫈᫁᪢᪟", 1643130190), step, ex.Message), Module1.SERT("릷릐릘릑", 745519614));
+            }
+        }
+
+        private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit)
+                SetFilterPhoneInitial();
+        }
+
+        public void SetCfg(AppSettings cfg)
+        {
+            Username.Text = cfg.Username;
+            Password.Text = "";
+            FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
+            PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
+            bool flag = string.IsNullOrEmpty(cfg.Password);
+            if (!flag)
+            {
+                Password.Text = cfg.Password.DecryptRSA(Module1.SERT("ﳙﳌﳚﳋﳹﲙﲛﳌﲚﳤﳁﳾﳡﳣﲙﳼﳛﳁﳵﳣ", 691797165));
+            }
+
+            IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
+            IntervalListMin.Text = cfg.IntervalListMin.ToString();
+            IntervalListMax.Text = cfg.IntervalListMax.ToString();
+            IntervalNextPageMin.Text = cfg.IntervalNextPageMin.ToString();
+            IntervalNextPageMax.Text = cfg.IntervalNextPageMax.ToString();
+            IntervalDetailMin.Text = cfg.IntervalDetailMin.ToString();
+            IntervalDetailMax.Text = cfg.IntervalDetailMax.ToString();
+            FilterUrls.Text = cfg.FilterUrls;
+        }
+
+        public void TranslateForm()
+        {
+            CT CurData = BaseConfig<CT>.Current;
+            Text = CurData.Options;
+            TabOptions.Text = CurData.Options;
+            TabFilters.Text = CurData.Filters;
+            LblLogin.Text = CurData.Login;
+            LblUsername.Text = CurData.Username;
+            LblPassword.Text = CurData.Password;
+            LblOptions.Text = CurData.Options;
+            IsSaveOnlyHasPhone.Text = CurData.IsSaveOnlyHasPhone;
+            LblInterval.Text = CurData.Interval;
+            LblIntervalList.Text = CurData.GetList;
+            LblIntervalNextPage.Text = CurData.NextPage;
+            LblIntervalDetail.Text = CurData.GetDetail;
+            LblSecond1.Text = CurData.Seconds;
+            LblSecond2.Text = CurData.Seconds;
+            LblSecond3.Text = CurData.Seconds;
+            LblFilterUrls.Text = CurData.FilterBlockedUrls;
+            BtnReset.Text = CurData.ResetDefault;
+        }
+
+        public void SetFilterPhoneInitial()
+        {
+            string resultText = Module1.SERT("ᫀ᫈᫁᪢᪟", 458122906);
+            try
+            {
+                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(Module1.SERT("햒", 741463477), "");
+                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
+                bool step5;
+                if (!string.IsNullOrEmpty(PhoneFormat.Text))
+                {
+                    step5 = !string.IsNullOrEmpty(FilterPhoneInitial.Text);
+                }
+                else
+                {
+                    step5 = false;
+                }
+
+                if (step5)
+                {
+                    string toInit = PhoneFormat.Text;
+                    string leftSeperator = Module1.SERT("傊", 103829666);
+                    string rightSeperator = Module1.SERT("삝", 801620148);
+                    string between = StringHelper.GetBetween(toInit, leftSeperator, rightSeperator);
+                    bool flag = string.IsNullOrEmpty(FilterPhoneInitial.Text);
+                    if (!flag)
+                    {
+                        string[] strArray = FilterPhoneInitial.Text.Split(Module1.SERT("掽", 1000235910), StringSplitOptions.None);
+                        System.Collections.Generic.List<string> arrs = new System.Collections.Generic.List<string>();
+                        string[] array = strArray;
+                        int num = 0;
+                        while (num < array.Length)
+                        {
+                            string item = array[num];
+                            arrs.Add(between + item + Module1.SERT("ꯐꯐ", 568109992));
+                            num++;
+                        }
+
+                        resultText = System.String.Join(Module1.SERT("喳喿", 1930450335), arrs);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                App.Debug(Module1.SERT("ⷣⷕⷄⷶⷙⷜⷄⷕⷂⷠⷘ\u2DDFⷞⷕⷹⷞⷙⷄⷙⷑⷜⶊⶐ", 515124656) + ex.Message, Module1.SERT("ףּﭴﭴﭩﭴ", 1592851206));
+            }
+
+            FilterPhoneInitialInfo.Text = resultText + Module1.SERT("ѹѷ", 790496343) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
+    }
+}
