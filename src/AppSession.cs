@@ -8,6 +8,10 @@ using System;
 using System.Collections.Generic;
 namespace Obsalin
 {
+    /// <summary>
+    /// State of one lead-collection run; the constructor always leaves every list non-null and
+    /// every string empty rather than null.
+    /// </summary>
     public class AppSession
     {
         public string Code

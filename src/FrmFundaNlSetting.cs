@@ -242,55 +242,6 @@ namespace Obsalin
             BtnReset.Text = CurData.ResetDefault;
         }
 
-        public void SetFilterPhoneInitial()
-        {
-            string resultText = Module1.SERT("ᫀ᫈᫁᪢᪟", 458122906);
-            try
-            {
-                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(Module1.SERT("햒", 741463477), "");
-                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
-                bool step5;
-                if (!string.IsNullOrEmpty(PhoneFormat.Text))
-                {
-                    step5 = !string.IsNullOrEmpty(FilterPhoneInitial.Text);
-                }
-                else
-                {
-                    step5 = false;
-                }
-
-                if (step5)
-                {
-                    string toInit = PhoneFormat.Text;
-                    string leftSeperator = Module1.SERT("傊", 103829666);
-                    string rightSeperator = Module1.SERT("삝", 801620148);
-                    string between = StringHelper.GetBetween(toInit, leftSeperator, rightSeperator);
-                    bool flag = string.IsNullOrEmpty(FilterPhoneInitial.Text);
-                    if (!flag)
-                    {
-                        string[] strArray = FilterPhoneInitial.Text.Split(Module1.SERT("掽", 1000235910), StringSplitOptions.None);
-                        System.Collections.Generic.List<string> arrs = new System.Collections.Generic.List<string>();
-                        string[] array = strArray;
-                        int num = 0;
-                        while (num < array.Length)
-                        {
-                            string item = array[num];
-                            arrs.Add(between + item + Module1.SERT("ꯐꯐ", 568109992));
-                            num++;
-                        }
-
-                        resultText = System.String.Join(Module1.SERT("喳喿", 1930450335), arrs);
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                App.Debug(Module1.SERT("ⷣⷕⷄⷶⷙⷜⷄⷕⷂⷠⷘ\u2DDFⷞⷕⷹⷞⷙⷄⷙⷑⷜⶊⶐ", 515124656) + ex.Message, Module1.SERT("ףּﭴﭴﭩﭴ", 1592851206));
-            }
-
-            FilterPhoneInitialInfo.Text = resultText + Module1.SERT("ѹѷ", 790496343) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    public static class App
+    {
+        /// <summary>
+        /// Every form that shows captions from CT adds itself here.
+        /// </summary>
+        public static List<Form> TranslateForms = new List<Form>();
+
+        public static void Debug(string message, string category)
+        {
+            Console.WriteLine("[" + category + "] " + message);
+        }
+    }
+}
