@@ -175,7 +175,7 @@ namespace Obsalin
 
                 step = 3;
                 Session.Cfg.Username = Username.Text;
-                Session.Cfg.Password = Password.Text.EncryptRSA(Module1.SERT("ᫀ᫈᫁᪢᪟", 99065039));
+                Session.Cfg.Password = Password.Text.EncryptRSA(Module1.SERT("ﳙﳌﳚﳋﳹﲙﲛﳌﲚﳤﳁﳾﳡﳣﲙﳼﳛﳁﳵﳣ", 691797165));
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
                 Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
                 Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
@@ -184,7 +184,7 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
