@@ -174,21 +174,28 @@ namespace Obsalin
                 }
 
                 step = 3;
+                int intervalListMin = Convert.ToInt32(IntervalListMin.Text);
+                int intervalListMax = Convert.ToInt32(IntervalListMax.Text);
+                int intervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
+                int intervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                int intervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
+                int intervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text.EncryptRSA(Module1.SERT("ﳙﳌﳚﳋﳹﲙﲛﳌﲚﳤﳁﳾﳡﳣﲙﳼﳛﳁﳵﳣ", 691797165));
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
-                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
-                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
-                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
-                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
-                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Cfg.IntervalListMin = intervalListMin;
+                Session.Cfg.IntervalListMax = intervalListMax;
+                Session.Cfg.IntervalNextPageMin = intervalNextPageMin;
+                Session.Cfg.IntervalNextPageMax = intervalNextPageMax;
+                Session.Cfg.IntervalDetailMin = intervalDetailMin;
+                Session.Cfg.IntervalDetailMax = intervalDetailMax;
                 Session.Cfg.FilterUrls = FilterUrls.Text;
                 Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
                 App.Debug(string.Format(Module1.SERT("ᫀ᫈᫁᪢᪟", 1643130190), step, ex.Message), Module1.SERT("릷릐릘릑", 745519614));
+                DialogResult = DialogResult.None;
             }
         }
 

@@ -103,7 +103,7 @@ public class FrmFundaNlSettingTests
     }
 
     [Fact]
-    public void Ok_WithABadInterval_KeepsWhatCameBefore_AndLogs()
+    public void Ok_WithABadInterval_SavesNoneOfTheBoxes_KeepsTheDialogOpen_AndLogs()
     {
         var session = NewSession(new AppSettings());
         var console = new StringWriter();
@@ -123,10 +123,12 @@ public class FrmFundaNlSettingTests
             {
                 Console.SetOut(stdout);
             }
+
+            Assert.Equal(DialogResult.None, form.DialogResult);
         }
 
-        Assert.Equal("piet", session.Cfg.Username);
-        Assert.Equal(4, session.Cfg.IntervalListMin);
+        Assert.Equal("", session.Cfg.Username);
+        Assert.Equal(1, session.Cfg.IntervalListMin);
         Assert.Equal(1, session.Cfg.IntervalNextPageMin);
         Assert.Equal("", session.Cfg.FilterUrls);
         Assert.NotEmpty(console.ToString().Trim());
