@@ -111,8 +111,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var AppSetting = new AppSettings();
-            SetCfg(AppSetting);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -122,53 +121,44 @@ namespace Obsalin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            int step = default(int);
+            int step = 0;
 
             try
             {
                 Session.Cfg.PhoneFormat = PhoneFormat.Text;
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 step = 2;
-                bool flag = IntervalListMin.Text == Module1.SERT("흏", 614651775);
-                if (flag)
+                if (IntervalListMin.Text == Module1.SERT("흏", 614651775))
                 {
                     IntervalListMin.Text = Module1.SERT("﨨", 741603865);
                 }
 
-                flag = IntervalListMax.Text == Module1.SERT("⭭", 1044851549);
-                if (flag)
+                if (IntervalListMax.Text == Module1.SERT("⭭", 1044851549))
                 {
                     IntervalListMax.Text = Module1.SERT("Ճ", 337708406);
                 }
 
-                flag = IntervalNextPageMin.Text == Module1.SERT("栕", 1330931749);
-                if (flag)
+                if (IntervalNextPageMin.Text == Module1.SERT("栕", 1330931749))
                 {
                     IntervalNextPageMin.Text = Module1.SERT("쏝", 1229046764);
                 }
 
-                flag = IntervalNextPageMax.Text == Module1.SERT("\uE991", 692513185);
-                if (flag)
+                if (IntervalNextPageMax.Text == Module1.SERT("\uE991", 692513185))
                 {
                     IntervalNextPageMax.Text = Module1.SERT("譩", 1341688668);
                 }
 
-                flag = IntervalDetailMin.Text == Module1.SERT("\uE1A8", 848683416);
-                if (flag)
+                if (IntervalDetailMin.Text == Module1.SERT("\uE1A8", 848683416))
                 {
                     IntervalDetailMin.Text = Module1.SERT("ᬆ", 1865816887);
                 }
 
-                flag = IntervalDetailMax.Text == Module1.SERT("᱐", 1488460896);
-                if (flag)
+                if (IntervalDetailMax.Text == Module1.SERT("᱐", 1488460896))
                 {
                     IntervalDetailMax.Text = Module1.SERT("묆", 1444592435);
                 }
 
-                string leftSeperator = FilterUrls.Text;
-                string between = StringHelper.Right(leftSeperator, 1);
-                flag = between == Module1.SERT("嶄", 904224248);
-                if (flag)
+                if (StringHelper.Right(FilterUrls.Text, 1) == Module1.SERT("嶄", 904224248))
                 {
                     FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
                 }
@@ -211,8 +201,7 @@ namespace Obsalin
             Password.Text = "";
             FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
             PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
-            bool flag = string.IsNullOrEmpty(cfg.Password);
-            if (!flag)
+            if (!string.IsNullOrEmpty(cfg.Password))
             {
                 Password.Text = cfg.Password.DecryptRSA(Module1.SERT("ﳙﳌﳚﳋﳹﲙﲛﳌﲚﳤﳁﳾﳡﳣﲙﳼﳛﳁﳵﳣ", 691797165));
             }
