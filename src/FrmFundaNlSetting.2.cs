@@ -17,23 +17,23 @@ namespace Obsalin
 
         public void SetFilterPhoneInitial()
         {
-            string e = "";
+            string info = "";
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("✅", "");
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    string x = StringHelper.GetBetween(PhoneFormat.Text, " ", @"\d");
+                    string prefix = StringHelper.GetBetween(PhoneFormat.Text, " ", @"\d");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var b = FilterPhoneInitial.Text.Split("-", StringSplitOptions.None);
+                        var initials = FilterPhoneInitial.Text.Split("-", StringSplitOptions.None);
                         List<string> list = new List<string>();
-                        foreach (var item in b)
+                        foreach (var item in initials)
                         {
-                            list.Add(x + item + "(✅)");
+                            list.Add(prefix + item + "(✅)");
                         }
-                        e = string.Join("・", list);
+                        info = string.Join("・", list);
                     }
                 }
             }
@@ -42,7 +42,7 @@ namespace Obsalin
                 App.Debug("Err [465687945]" + ex.Message, "");
             }
 
-            FilterPhoneInitialInfo.Text = e + "　" + CT.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = info + "　" + CT.Current.PhoneInitial;
         }
     }
 }
